@@ -8,6 +8,8 @@ using UnityEngine.Purchasing.Security;
 
 public static class Example
 {
+	static readonly MethodInfo onGUI = typeof( TapjoyUIManager ).GetMethod( "OnGUI", BindingFlags.Instance | BindingFlags.NonPublic );
+
 	static void Main( string[] args )
 	{
 		Console.WriteLine( "GooglePlayTangle.Data(): " + GooglePlayTangle.Data().Length + " bytes" );
@@ -30,7 +32,6 @@ public static class Example
 	{
 		GUILayout.columns.Clear();
 		GUILayout.clicked = tap;
-		var onGUI = typeof( TapjoyUIManager ).GetMethod( "OnGUI", BindingFlags.Instance | BindingFlags.NonPublic );
 		foreach( var type in new[] { EventType.Layout, EventType.MouseUp, EventType.Repaint } )
 		{
 			Event.current.type = type;
